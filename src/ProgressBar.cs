@@ -5,6 +5,7 @@ namespace JogoDeLouco
 {
     public partial class ProgressBar : IDisposable, IProgress<double>
     {
+        private double _progress;
 
         public void Report(double value)
         {
@@ -16,6 +17,7 @@ namespace JogoDeLouco
         }
         public void Dispose()
         {
+            Console.CursorVisible = true;
         }
     }
 }
